@@ -14,6 +14,7 @@ namespace ColorPickerExample
 
             // These run after InitializeComponent because the selector field is null until the
             // XAML has been loaded.
+            this.selector.MainPaletteItemsSource = GetColors();
             this.selector.MainPaletteColumnsCount = 3;
             this.selector.MainPaletteOrientation = Orientation.Vertical;
         }
@@ -30,8 +31,8 @@ namespace ColorPickerExample
             colors.Add(Colors.Green);
             colors.Add(Colors.Green);
             colors.Add(Colors.Green);
-            colors.Add(Colors.Green);
             colors.Add(Colors.Gainsboro);
+            colors.Add(Colors.Green);
             colors.Add(Colors.Green);            
             colors.Add(Colors.Green);
 

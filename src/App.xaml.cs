@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace ColorPickerExample
+{
+    public partial class App : Application
+    {
+    }
+}
